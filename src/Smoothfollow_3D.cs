@@ -24,17 +24,17 @@ public class Smoothfollow_3D : MonoBehaviour
 	{
 		// Each axis eases separately toward target plus offset, arriving in roughly smoothTime
 		// seconds.
-		float num = Mathf.SmoothDamp(thisTransform.position.x, target.position.x + addPosition.x, ref velocity.x, smoothTime);
+		float x = Mathf.SmoothDamp(thisTransform.position.x, target.position.x + addPosition.x, ref velocity.x, smoothTime);
 		Vector3 position = thisTransform.position;
-		position.x = num;
+		position.x = x;
 		thisTransform.position = position;
-		float num2 = Mathf.SmoothDamp(thisTransform.position.y, target.position.y + addPosition.y, ref velocity.y, smoothTime);
+		float y = Mathf.SmoothDamp(thisTransform.position.y, target.position.y + addPosition.y, ref velocity.y, smoothTime);
 		position = thisTransform.position;
-		position.y = num2;
+		position.y = y;
 		thisTransform.position = position;
-		float num3 = Mathf.SmoothDamp(thisTransform.position.z, target.position.z + addPosition.z, ref velocity.z, smoothTime);
+		float z = Mathf.SmoothDamp(thisTransform.position.z, target.position.z + addPosition.z, ref velocity.z, smoothTime);
 		position = thisTransform.position;
-		position.z = num3;
+		position.z = z;
 		thisTransform.position = position;
 	}
 }
